@@ -1,0 +1,12 @@
+namespace GrammarBuilder
+{
+    /// <summary>
+    /// Songs base: song file locations by song name.
+    /// </summary>
+    public interface ISongsLocations : IReadOnlyDictionary<string, string>
+    {
+        void Add(string name, string location);
+
+        string TryToGetFullMatch(string name);
+    }
+}
