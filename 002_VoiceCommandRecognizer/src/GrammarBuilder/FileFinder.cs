@@ -1,7 +1,7 @@
 namespace GrammarBuilder
 {
     /// <summary>
-    /// Adds the ".mp3" files of the music folder, subfolders too, to the songs base.
+    /// Adds the ".mp3" files of the music folder, subfolders too, to the songs base; the first of each name is kept.
     /// </summary>
     public class FileFinder
     {
@@ -17,7 +17,7 @@ namespace GrammarBuilder
 
             foreach (string file in Directory.GetFiles(folder, "*.mp3", SearchOption.AllDirectories))
             {
-                songs.Add(Path.GetFileNameWithoutExtension(file), file);
+                songs.TryAdd(Path.GetFileNameWithoutExtension(file), file);
             }
         }
     }

@@ -5,7 +5,7 @@ namespace GrammarBuilder
     /// </summary>
     public interface ISongsLocations : IReadOnlyDictionary<string, string>
     {
-        void Add(string name, string location);
+        bool TryAdd(string name, string location);
 
         string TryToGetFullMatch(string name);
     }
