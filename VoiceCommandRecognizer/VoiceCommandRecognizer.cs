@@ -65,7 +65,7 @@ namespace VoiceCommandRecognizer
                         if (songLocation != null)
                         {
                             mPlayer.URL = songLocation;
-                            Console.WriteLine(songs[s].ToString());
+                            Console.WriteLine(songs[s]);
                             mPlayer.controls.play();
                         }
                     }
